@@ -53,32 +53,3 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Domain.Entities
         }
     }
 }
-
-namespace SOLNEREL.TORVOVEX.Enterprise.Domain.Entities
-{
-    /// <summary>
-    /// Serialisable form of a reference sheet; it has no related objects, so it is mapped in full
-    /// both ways.
-    /// </summary>
-    [DataContract()]
-    public class FichaEspecializadaDTO
-    {
-        [DataMember()]
-        public int IdFicha { get; set; }
-
-        [DataMember()]
-        public string Nombre { get; set; }
-
-        [DataMember()]
-        public string Descripcion { get; set; }
-
-        [DataMember()]
-        public string RutaArchivo { get; set; }
-
-        /// <summary>
-        /// Copied unchanged; the assemblers never sort by this value.
-        /// </summary>
-        [DataMember()]
-        public int Orden { get; set; }
-    }
-}

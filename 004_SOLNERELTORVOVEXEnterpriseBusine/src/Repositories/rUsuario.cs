@@ -6,7 +6,6 @@ using System.Data.Entity;
 using Data.Model;
 using SOLNEREL.TORVOVEX.Enterprise.Domain.Entities;
 using SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers;
-using SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories.Base;
 
 namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories
 {
