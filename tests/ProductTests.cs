@@ -24,7 +24,7 @@ namespace Tests
             stored.Add(demo);
             return demo;
         }
-        public void LogException(Exception ex) { logged.Add(ex); }
+        void ILogger.LogException(Exception ex) { logged.Add(ex); }
 
         ProductManager Manager() { return new ProductManager(new ExceptionHandler(this), new ProductValidator(), this, this); }
 
