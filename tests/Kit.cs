@@ -5,6 +5,9 @@ using SOLNEREL.TORVOVEX.Enterprise.Domain.Entities;
 using SOLNEREL.TORVOVEX.Service;
 using Xunit;
 
+// The tests share one database and one event log store, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>

@@ -14,13 +14,17 @@ namespace SOLNEREL.TORVOVEX.Service
     {
         public static void Main()
         {
-            var address = new Uri(ConfigurationManager.AppSettings["BaseAddress"]);
-            var host = new ServiceHost(typeof(ServiceKit), address);
+            Console.WriteLine("ServiceKit listening on " + Open().BaseAddresses[0]);
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        public static ServiceHost Open()
+        {
+            var host = new ServiceHost(typeof(ServiceKit), new Uri(ConfigurationManager.AppSettings["BaseAddress"]));
             host.AddServiceEndpoint(typeof(IServiceKit), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
             host.Description.Behaviors.Add(new ServiceMetadataBehavior { HttpGetEnabled = true });
             host.Open();
-            Console.WriteLine("ServiceKit listening on " + address);
-            Thread.Sleep(Timeout.Infinite);
+            return host;
         }
     }
 }

@@ -29,7 +29,7 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
             // The check is on the log name, not the source, so once "Application" exists no source
             // is ever registered here.
             if (!EventLog.Exists(logName))
-                EventLog.CreateEventSource(logName, source);
+                EventLog.CreateEventSource(source, logName);
 
             EventLog elog = new EventLog();
             elog.Source = source;
@@ -48,7 +48,7 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
             string source = "TORVOVEX-SERVICE";
 
             if (!EventLog.Exists(logName))
-                EventLog.CreateEventSource(logName, source);
+                EventLog.CreateEventSource(source, logName);
 
             EventLog elog = new EventLog();
             elog.Source = source;
@@ -89,7 +89,7 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
             string source = "TORVOVEX-SERVICE";
 
             if (!EventLog.Exists(logName))
-                EventLog.CreateEventSource(logName, source);
+                EventLog.CreateEventSource(source, logName);
 
             EventLog elog = new EventLog();
             elog.Source = source;

@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.ServiceModel;
+using System.Threading;
+using SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers;
+using SOLNEREL.TORVOVEX.Enterprise.Domain.Entities;
+using SOLNEREL.TORVOVEX.Service;
+using Xunit;
+using static Tests.Kit;
+
+namespace Tests
+{
+    public class HostAndLoggingTests
+    {
+        static string Soap(WebClient client, string operation, string body)
+        {
+            client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+            client.Headers["SOAPAction"] = "\"http://tempuri.org/IServiceKit/" + operation + "\"";
+            return client.UploadString("", "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
+        }
+
+        // Mono's ServiceHost leaves a transaction scope on the thread that opens or closes it.
+        static void OnOwnThread(Action action)
+        {
+            var thread = new Thread(() => action());
+            thread.Start();
+            thread.Join();
+        }
+
+        [Fact]
+        public void TheHostServesItsWsdlAndAnswersSoapCalls()
+        {
+            ServiceHost host = null;
+            OnOwnThread(() => host = Program.Open());
+            try
+            {
+                var client = new WebClient { BaseAddress = host.BaseAddresses[0].ToString() };
+                Assert.Contains("getCamposAyudas", client.DownloadString("?wsdl"));
+                string tag = Unique();
+                Assert.Contains("<createCamposAyudaResult>true</createCamposAyudaResult>", Soap(client, "createCamposAyuda",
+                    "<createCamposAyuda xmlns=\"http://tempuri.org/\"><CamposAyuda xmlns:d=\"http://schemas.datacontract.org/2004/07/SOLNEREL.TORVOVEX.Enterprise.Domain.Entities\"><d:Campo>" + tag + "</d:Campo></CamposAyuda></createCamposAyuda>"));
+                Assert.Contains(tag, Soap(client, "getCamposAyudas", "<getCamposAyudas xmlns=\"http://tempuri.org/\"/>"));
+            }
+            finally
+            {
+                OnOwnThread(host.Close);
+            }
+        }
+
+        [Fact]
+        public void AFailedWriteReturnsFalseAndLogsTheErrorDownToItsCause()
+        {
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempPath(), "kit-eventlog-" + Unique()));
+            Assert.False(Call.deleteCamposAyuda(-1));
+            Assert.False(Call.createComentarios(new ComentariosDTO { IdEspacioOpinion = -1, IdUsuario = -1, FechaCreacion = DateTime.Now }));
+            var entries = EventLog.GetEventLogs().SelectMany(l => l.Entries.Cast<EventLogEntry>()).ToList();
+            Assert.All(entries, e => Assert.Equal(EventLogEntryType.Error, e.EntryType));
+            Assert.Single(entries, e => e.Message.Contains("rCamposAyuda"));
+            var comentario = entries.Where(e => e.Message.Contains("rComentarios")).ToList();
+            Assert.Equal(3, comentario.Count);
+            Assert.Contains("FK_Comentarios", comentario[2].Message);
+        }
+
+        [Fact]
+        public void AllMessagesJoinsTheInnerChainOuterFirst()
+        {
+            Assert.Equal("ab", new Exception("a", new Exception("", new Exception("b"))).GetaAllMessages());
+        }
+    }
+}
