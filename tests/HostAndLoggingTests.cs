@@ -33,6 +33,7 @@ namespace Tests
         [Fact]
         public void TheHostServesItsWsdlAndAnswersSoapCalls()
         {
+            int autor = Usuario("Hugo").Id_Usuario;
             ServiceHost host = null;
             OnOwnThread(() => host = Program.Open());
             try
@@ -40,9 +41,12 @@ namespace Tests
                 var client = new WebClient { BaseAddress = host.BaseAddresses[0].ToString() };
                 Assert.Contains("getCamposAyudas", client.DownloadString("?wsdl"));
                 string tag = Unique();
-                Assert.Contains("<createCamposAyudaResult>true</createCamposAyudaResult>", Soap(client, "createCamposAyuda",
-                    "<createCamposAyuda xmlns=\"http://tempuri.org/\"><CamposAyuda xmlns:d=\"http://schemas.datacontract.org/2004/07/SOLNEREL.TORVOVEX.Enterprise.Domain.Entities\"><d:Campo>" + tag + "</d:Campo></CamposAyuda></createCamposAyuda>"));
-                Assert.Contains(tag, Soap(client, "getCamposAyudas", "<getCamposAyudas xmlns=\"http://tempuri.org/\"/>"));
+                Assert.Contains("<createEspacioOpinionResult>true</createEspacioOpinionResult>", Soap(client, "createEspacioOpinion",
+                    "<createEspacioOpinion xmlns=\"http://tempuri.org/\"><EspacioOpinion xmlns:d=\"http://schemas.datacontract.org/2004/07/SOLNEREL.TORVOVEX.Enterprise.Domain.Entities\">"
+                    + "<d:FechaCreacion>2026-12-14T09:00:00</d:FechaCreacion><d:IdUsuario>" + autor + "</d:IdUsuario><d:titulo>" + tag + "</d:titulo></EspacioOpinion></createEspacioOpinion>"));
+                string lista = Soap(client, "getEspacioOpinionsByUsuario", "<getEspacioOpinionsByUsuario xmlns=\"http://tempuri.org/\"><idusuario>" + autor + "</idusuario></getEspacioOpinionsByUsuario>");
+                Assert.Contains(tag, lista);
+                Assert.Contains("Usuario_PrimerNombre>Hugo<", lista);
             }
             finally
             {

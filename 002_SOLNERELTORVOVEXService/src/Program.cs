@@ -23,6 +23,8 @@ namespace SOLNEREL.TORVOVEX.Service
             var host = new ServiceHost(typeof(ServiceKit), new Uri(ConfigurationManager.AppSettings["BaseAddress"]));
             host.AddServiceEndpoint(typeof(IServiceKit), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
             host.Description.Behaviors.Add(new ServiceMetadataBehavior { HttpGetEnabled = true });
+            // As under IIS with this binding, every call gets its own ServiceKit and repositories.
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.PerCall;
             host.Open();
             return host;
         }
