@@ -54,13 +54,7 @@ namespace NpgsqlEF6
             if (update != null)
             {
                 Bind(update.Target);
-                var sets = update.SetClauses.Cast<DbSetClause>().Select(c => Column(c.Property) + " = " + Scalar(c.Value)).ToList();
-                if (sets.Count == 0)
-                {
-                    // Nothing to change: a no-op assignment still counts the matched row.
-                    string first = Quote(((EntityType)update.Target.VariableType.EdmType).Properties[0].Name);
-                    sets.Add(first + " = " + first);
-                }
+                var sets = update.SetClauses.Cast<DbSetClause>().Select(c => Column(c.Property) + " = " + Scalar(c.Value));
                 return "UPDATE " + Table(update.Target) + " SET " + string.Join(", ", sets)
                     + " WHERE " + Scalar(update.Predicate) + Returning(update.Returning);
             }
