@@ -110,23 +110,5 @@ namespace NpgsqlEF6
                 default: return DbType.String;
             }
         }
-
-        // The PostgreSQL type name used in casts.
-        internal static string SqlTypeOf(TypeUsage type)
-        {
-            switch (((PrimitiveType)type.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Byte:
-                case PrimitiveTypeKind.Int16: return "int2";
-                case PrimitiveTypeKind.Int32: return "int4";
-                case PrimitiveTypeKind.Int64: return "int8";
-                case PrimitiveTypeKind.Decimal: return "numeric";
-                case PrimitiveTypeKind.Boolean: return "bool";
-                case PrimitiveTypeKind.DateTime: return "timestamp";
-                case PrimitiveTypeKind.Guid: return "uuid";
-                case PrimitiveTypeKind.Binary: return "bytea";
-                default: return "text";
-            }
-        }
     }
 }

@@ -51,7 +51,7 @@ namespace NpgsqlEF6
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
             var command = new NpgsqlCommand();
-            command.CommandText = new SqlGenerator(command).Generate(commandTree);
+            command.CommandText = new SqlGenerator(command, (NpgsqlManifest)providerManifest).Generate(commandTree);
             return CreateCommandDefinition(command);
         }
     }

@@ -21,12 +21,20 @@ namespace NpgsqlEF6
         }
 
         readonly NpgsqlCommand command;
+        readonly NpgsqlManifest manifest;
         readonly Dictionary<string, object> scope = new Dictionary<string, object>();
         int aliases;
 
-        public SqlGenerator(NpgsqlCommand command)
+        public SqlGenerator(NpgsqlCommand command, NpgsqlManifest manifest)
         {
             this.command = command;
+            this.manifest = manifest;
+        }
+
+        // The store type name that casts take: the manifest's store type of that kind.
+        string SqlType(TypeUsage type)
+        {
+            return manifest.GetStoreType(type).EdmType.Name;
         }
 
         public string Generate(DbCommandTree tree)
@@ -252,7 +260,7 @@ namespace NpgsqlEF6
                 case DbExpressionKind.ParameterReference:
                     return "@" + ((DbParameterReferenceExpression)e).ParameterName;
                 case DbExpressionKind.Null:
-                    return "CAST(NULL AS " + NpgsqlManifest.SqlTypeOf(e.ResultType) + ")";
+                    return "CAST(NULL AS " + SqlType(e.ResultType) + ")";
                 case DbExpressionKind.VariableReference:
                     return scope[((DbVariableReferenceExpression)e).VariableName];
                 case DbExpressionKind.Property:
@@ -286,7 +294,7 @@ namespace NpgsqlEF6
                         text.Append(" WHEN ").Append(Scalar(choice.When[i])).Append(" THEN ").Append(Scalar(choice.Then[i]));
                     return text.Append(" ELSE ").Append(Scalar(choice.Else)).Append(" END").ToString();
                 case DbExpressionKind.Cast:
-                    return "CAST(" + Scalar(((DbCastExpression)e).Argument) + " AS " + NpgsqlManifest.SqlTypeOf(e.ResultType) + ")";
+                    return "CAST(" + Scalar(((DbCastExpression)e).Argument) + " AS " + SqlType(e.ResultType) + ")";
                 default:
                     throw new NotSupportedException("Expression " + e.ExpressionKind);
             }
