@@ -3,11 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.ServiceModel;
-using System.Threading;
 using SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers;
 using SOLNEREL.TORVOVEX.Enterprise.Domain.Entities;
-using SOLNEREL.TORVOVEX.Service;
 using Xunit;
 using static Tests.Kit;
 
@@ -22,23 +19,16 @@ namespace Tests
             return client.UploadString("", "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
         }
 
-        // Mono's ServiceHost leaves a transaction scope on the thread that opens or closes it.
-        static void OnOwnThread(Action action)
-        {
-            var thread = new Thread(() => action());
-            thread.Start();
-            thread.Join();
-        }
-
+        // Runs the built host as users start it: its own process and App.config, WSDL first.
         [Fact]
         public void TheHostServesItsWsdlAndAnswersSoapCalls()
         {
             int autor = Usuario("Hugo").Id_Usuario;
-            ServiceHost host = null;
-            OnOwnThread(() => host = Program.Open());
+            var host = Process.Start(new ProcessStartInfo("mono", "SOLNEREL.TORVOVEX.Service.exe")
+                { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, UseShellExecute = false, RedirectStandardOutput = true });
             try
             {
-                var client = new WebClient { BaseAddress = host.BaseAddresses[0].ToString() };
+                var client = new WebClient { BaseAddress = host.StandardOutput.ReadLine().Split(' ').Last() };
                 Assert.Contains("getCamposAyudas", client.DownloadString("?wsdl"));
                 string tag = Unique();
                 Assert.Contains("<createEspacioOpinionResult>true</createEspacioOpinionResult>", Soap(client, "createEspacioOpinion",
@@ -50,7 +40,7 @@ namespace Tests
             }
             finally
             {
-                OnOwnThread(host.Close);
+                host.Kill();
             }
         }
 
