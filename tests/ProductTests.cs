@@ -49,11 +49,13 @@ namespace Tests
         }
 
         [Fact]
-        public void ValidatorChecksTheNameOnlyWhenPriced()
+        public void ValidatorChecksTheNameWithOrWithoutAPrice()
         {
             var validator = new ProductValidator();
             Assert.False(validator.IsValid(null));
-            Assert.True(validator.IsValid(new Product()));
+            Assert.False(validator.IsValid(new Product()));
+            Assert.False(validator.IsValid(new Product { Name = "" }));
+            Assert.True(validator.IsValid(new Product { Name = "Kit" }));
             Assert.False(validator.IsValid(new Product { Price = new Money(1) }));
             Assert.True(validator.IsValidName(" "));
         }

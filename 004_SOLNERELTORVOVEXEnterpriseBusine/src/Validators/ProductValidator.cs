@@ -18,9 +18,7 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Validators
         public bool IsValid(Product entity)
         {
             if (entity == null) return false;
-            // The name is checked only when Price is set, so a product without a price passes even
-            // with no name.
-            if (entity.Price != null && !IsValidName(entity.Name)) return false;
+            if (!IsValidName(entity.Name)) return false;
             return true;
         }
     }
