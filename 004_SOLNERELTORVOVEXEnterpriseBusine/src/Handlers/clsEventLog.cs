@@ -26,16 +26,16 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
             string logName = "Application";
             string source = "TORVOVEX-SERVICE";
 
-            // The check is on the log name, not the source, so once "Application" exists no source
-            // is ever registered here.
-            if (!EventLog.Exists(logName))
+            if (!EventLog.SourceExists(source))
                 EventLog.CreateEventSource(source, logName);
 
-            EventLog elog = new EventLog();
-            elog.Source = source;
+            using (EventLog elog = new EventLog())
+            {
+                elog.Source = source;
 
-            elog.WriteEntry(formulario + "\n\n\n" + mensaje,
-                            tipoError);
+                elog.WriteEntry(formulario + "\n\n\n" + mensaje,
+                                tipoError);
+            }
         }
 
         /// <summary>
@@ -47,29 +47,29 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
             string logName = "Application";
             string source = "TORVOVEX-SERVICE";
 
-            if (!EventLog.Exists(logName))
+            if (!EventLog.SourceExists(source))
                 EventLog.CreateEventSource(source, logName);
 
-            EventLog elog = new EventLog();
-            elog.Source = source;
-            if (excepcion is System.Reflection.ReflectionTypeLoadException)
+            using (EventLog elog = new EventLog())
             {
-                ReflectionTypeLoadException typeLoadException = excepcion as ReflectionTypeLoadException;
-                Exception[] loaderExceptions = typeLoadException.LoaderExceptions;
-                foreach (Exception exSub in loaderExceptions)
+                elog.Source = source;
+                if (excepcion is System.Reflection.ReflectionTypeLoadException)
                 {
-                    // For loader exceptions the "Pila error" text is the Data collection's type
-                    // name, not a stack trace.
-                    elog.WriteEntry(origen +" "+ metodo  +
-                                    "\n\nMensaje:" + exSub.Message.ToString() + "\n\nPila error:" + exSub.Data.ToString(),
+                    ReflectionTypeLoadException typeLoadException = excepcion as ReflectionTypeLoadException;
+                    Exception[] loaderExceptions = typeLoadException.LoaderExceptions;
+                    foreach (Exception exSub in loaderExceptions)
+                    {
+                        elog.WriteEntry(origen +" "+ metodo  +
+                                        "\n\nMensaje:" + exSub.Message.ToString() + "\n\nPila error:" + exSub.StackTrace,
+                                        EventLogEntryType.Error);
+                    }
+                }
+                else
+                {
+                    elog.WriteEntry(origen +" "+ metodo +
+                                    "\n\nMensaje:" + excepcion.Message.ToString() + "\n\nPila error:" + excepcion.StackTrace,
                                     EventLogEntryType.Error);
                 }
-            }
-            else
-            {
-                elog.WriteEntry(origen +" "+ metodo +
-                                "\n\nMensaje:" + excepcion.Message.ToString() + "\n\nPila error:" + excepcion.StackTrace.ToString(),
-                                EventLogEntryType.Error);
             }
         }
 
@@ -88,29 +88,31 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
             string logName = "Application";
             string source = "TORVOVEX-SERVICE";
 
-            if (!EventLog.Exists(logName))
+            if (!EventLog.SourceExists(source))
                 EventLog.CreateEventSource(source, logName);
 
-            EventLog elog = new EventLog();
-            elog.Source = source;
-
-            elog.WriteEntry(formulario + "\n\n Mensaje error:" + excepcion.Message +
-                            "\n\nPila error:" + excepcion.StackTrace,
-                            tipoError);
-
-            // A null StackTrace is concatenated as empty text, so exceptions that were never
-            // thrown still log.
-            if (excepcion.InnerException != null && excepcion.Message.ToLower().Contains("inner"))
-                elog.WriteEntry(formulario + "\n\n Mensaje error:" + excepcion.InnerException.Message +
-                            "\n\nPila error:" + excepcion.InnerException.StackTrace,
-                            tipoError);
-
-            if (excepcion.InnerException != null)
+            using (EventLog elog = new EventLog())
             {
-                if (excepcion.InnerException.InnerException != null && excepcion.InnerException.Message.ToLower().Contains("inner"))
-                    elog.WriteEntry(formulario + "\n\n Mensaje error:" + excepcion.InnerException.InnerException.Message +
-                                "\n\nPila error:" + excepcion.InnerException.InnerException.StackTrace,
+                elog.Source = source;
+
+                elog.WriteEntry(formulario + "\n\n Mensaje error:" + excepcion.Message +
+                                "\n\nPila error:" + excepcion.StackTrace,
                                 tipoError);
+
+                // A null StackTrace is concatenated as empty text, so exceptions that were never
+                // thrown still log.
+                if (excepcion.InnerException != null && excepcion.Message.ToLower().Contains("inner"))
+                    elog.WriteEntry(formulario + "\n\n Mensaje error:" + excepcion.InnerException.Message +
+                                "\n\nPila error:" + excepcion.InnerException.StackTrace,
+                                tipoError);
+
+                if (excepcion.InnerException != null)
+                {
+                    if (excepcion.InnerException.InnerException != null && excepcion.InnerException.Message.ToLower().Contains("inner"))
+                        elog.WriteEntry(formulario + "\n\n Mensaje error:" + excepcion.InnerException.InnerException.Message +
+                                    "\n\nPila error:" + excepcion.InnerException.InnerException.StackTrace,
+                                    tipoError);
+                }
             }
         }
 
