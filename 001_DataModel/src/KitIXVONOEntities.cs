@@ -23,6 +23,25 @@ namespace Data.Model
         {
             throw new UnintentionalCodeFirstException();
         }
+
+        /// <summary>
+        /// A failed save detaches every tracked entity: the repositories keep one context for all
+        /// their calls and report a failure as false, so the rejected change must not be retried
+        /// by their next save.
+        /// </summary>
+        public override int SaveChanges()
+        {
+            try
+            {
+                return base.SaveChanges();
+            }
+            catch
+            {
+                foreach (var entry in ChangeTracker.Entries())
+                    entry.State = EntityState.Detached;
+                throw;
+            }
+        }
     
         /// <summary>
         /// The sets are virtual so tests can substitute them and proxies can override them. Each
