@@ -1,12 +1,12 @@
 #!/usr/bin/env bash
 # Stands in for the SQL Server database of the original program: starts a private PostgreSQL 15
 # cluster on a loopback port (KIT_DB_PORT, default 55432), creates the database "kit" and loads
-# 001_DataModel/KitIXVONOModel.sql into it. Does nothing when that database already answers.
+# Data.Model/KitIXVONOModel.sql into it. Does nothing when that database already answers.
 set -euo pipefail
 port=${KIT_DB_PORT:-55432}
 dir=${KIT_DB_DIR:-${TMPDIR:-/tmp}/kit-postgres-$port}
 bin=/usr/lib/postgresql/15/bin
-schema=$(cd "$(dirname "$0")/../.." && pwd)/001_DataModel/KitIXVONOModel.sql
+schema=$(cd "$(dirname "$0")/../.." && pwd)/Data.Model/KitIXVONOModel.sql
 as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 psql_kit() { "$bin/psql" -h 127.0.0.1 -p "$port" -U postgres -v ON_ERROR_STOP=1 -q "$@"; }
 if ! "$bin/pg_isready" -q -h 127.0.0.1 -p "$port"; then
