@@ -85,8 +85,8 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories
             try
             {
                 // An unknown id makes Remove throw, and false is returned.
-                Parametros roleentity = db.Parametros.Find(id);
-                db.Parametros.Remove(roleentity);
+                Parametros oParametro = db.Parametros.Find(id);
+                db.Parametros.Remove(oParametro);
                 db.SaveChanges();
                 result = true;
             }

@@ -26,9 +26,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories
         public PreguntasEncuestaDTO getPreguntasEncuesta(int id)
         {
             // Find returns null for an unknown id; the assembler receives that null.
-            PreguntasEncuestaDTO ocapabilityevidence = PreguntasEncuestaAssembler.ToDTO(db.PreguntasEncuesta.Find(id));
+            PreguntasEncuestaDTO oPreguntasEncuestaDTO = PreguntasEncuestaAssembler.ToDTO(db.PreguntasEncuesta.Find(id));
 
-            return ocapabilityevidence;
+            return oPreguntasEncuestaDTO;
         }
 
         /// <summary>

@@ -30,9 +30,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories
         public RespuestasEncuestaDTO getRespuestasEncuesta(int id)
         {
             // Find returns null for an unknown id, so the assembler receives null in that case.
-            RespuestasEncuestaDTO ocapabilityevidence = RespuestasEncuestaAssembler.ToDTO(db.RespuestasEncuesta.Find(id));
+            RespuestasEncuestaDTO oRespuestasEncuestaDTO = RespuestasEncuestaAssembler.ToDTO(db.RespuestasEncuesta.Find(id));
 
-            return ocapabilityevidence;
+            return oRespuestasEncuestaDTO;
         }
 
         public List<RespuestasEncuestaDTO> getRespuestasEncuestaByUsuario(int idusuario)

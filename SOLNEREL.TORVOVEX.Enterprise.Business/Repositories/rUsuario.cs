@@ -43,9 +43,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories
         public UsuarioDTO getUsuario(int id)
         {
             // Find returns null for an unknown id.
-            UsuarioDTO ocapabilityevidence = UsuarioAssembler.ToDTO(db.Usuario.Find(id));
+            UsuarioDTO oUsuarioDTO = UsuarioAssembler.ToDTO(db.Usuario.Find(id));
 
-            return ocapabilityevidence;
+            return oUsuarioDTO;
         }
 
         public UsuarioDTO getUsuarioByEmail(string email)
@@ -98,8 +98,8 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories
             try
             {
                 // A missing id makes Remove throw, and false is returned.
-                Usuario roleentity = db.Usuario.Find(id);
-                db.Usuario.Remove(roleentity);
+                Usuario oUsuario = db.Usuario.Find(id);
+                db.Usuario.Remove(oUsuario);
                 db.SaveChanges();
                 result = true;
             }

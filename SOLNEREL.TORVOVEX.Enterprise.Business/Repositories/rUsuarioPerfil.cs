@@ -24,9 +24,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories
         public UsuarioPerfilDTO getUsuarioPerfil(int id)
         {
             // Find returns null for an unknown id.
-            UsuarioPerfilDTO ocapabilityevidence = UsuarioPerfilAssembler.ToDTO(db.UsuarioPerfil.Find(id));
+            UsuarioPerfilDTO oUsuarioPerfilDTO = UsuarioPerfilAssembler.ToDTO(db.UsuarioPerfil.Find(id));
 
-            return ocapabilityevidence;
+            return oUsuarioPerfilDTO;
         }
 
         public List<RolDTO> getRolesRegistro()
