@@ -61,7 +61,7 @@ namespace Tests
         [Fact]
         public void AllMessagesJoinsTheInnerChainOuterFirst()
         {
-            Assert.Equal("ab", new Exception("a", new Exception("", new Exception("b"))).GetaAllMessages());
+            Assert.Equal("ab", new Exception("a", new Exception("", new Exception("b"))).GetAllMessages());
         }
     }
 }

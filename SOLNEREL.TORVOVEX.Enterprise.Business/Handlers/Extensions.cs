@@ -8,7 +8,7 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
         /// Joins every message down the inner chain with no separator, outer first; a null argument
         /// throws at the first Message read.
         /// </summary>
-        public static string GetaAllMessages(this Exception exp)
+        public static string GetAllMessages(this Exception exp)
         {
             string messages = string.Empty;
             Exception ex = exp;
