@@ -53,21 +53,21 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Handlers
             using (EventLog elog = new EventLog())
             {
                 elog.Source = source;
-                if (excepcion is System.Reflection.ReflectionTypeLoadException)
+                if (excepcion is ReflectionTypeLoadException)
                 {
                     ReflectionTypeLoadException typeLoadException = excepcion as ReflectionTypeLoadException;
                     Exception[] loaderExceptions = typeLoadException.LoaderExceptions;
                     foreach (Exception exSub in loaderExceptions)
                     {
                         elog.WriteEntry(origen +" "+ metodo  +
-                                        "\n\nMensaje:" + exSub.Message.ToString() + "\n\nPila error:" + exSub.StackTrace,
+                                        "\n\nMensaje:" + exSub.Message + "\n\nPila error:" + exSub.StackTrace,
                                         EventLogEntryType.Error);
                     }
                 }
                 else
                 {
                     elog.WriteEntry(origen +" "+ metodo +
-                                    "\n\nMensaje:" + excepcion.Message.ToString() + "\n\nPila error:" + excepcion.StackTrace,
+                                    "\n\nMensaje:" + excepcion.Message + "\n\nPila error:" + excepcion.StackTrace,
                                     EventLogEntryType.Error);
                 }
             }
