@@ -60,11 +60,11 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             bool exito = false;
 
             try {
-                var rEvaluacionRespuestasOpcion = EvaluacionRespuestasOpcionAssembler.ToEntity(EvaluacionRespuestasOpcion);
+                var oEvaluacionRespuestasOpcion = EvaluacionRespuestasOpcionAssembler.ToEntity(EvaluacionRespuestasOpcion);
 
                 // Marking the entity Modified writes every mapped column, so fields left empty in
                 // the DTO overwrite stored values.
-                db.Entry(rEvaluacionRespuestasOpcion).State = System.Data.Entity.EntityState.Modified;
+                db.Entry(oEvaluacionRespuestasOpcion).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
 
                 exito = true;
@@ -84,9 +84,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             try {
                 // If the id is unknown, Find gives null and Remove throws. That ends up as a
                 // logged false rather than a no-op.
-                var rEvaluacionRespuestasOpcion = db.EvaluacionRespuestasOpcion.Find(id);
+                var oEvaluacionRespuestasOpcion = db.EvaluacionRespuestasOpcion.Find(id);
 
-                db.EvaluacionRespuestasOpcion.Remove(rEvaluacionRespuestasOpcion);
+                db.EvaluacionRespuestasOpcion.Remove(oEvaluacionRespuestasOpcion);
                 db.SaveChanges();
 
                 exito = true;                

@@ -109,11 +109,11 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             bool exito = false;
 
             try {
-                var rEvaluacionUsuario = EvaluacionUsuarioAssembler.ToEntity(EvaluacionUsuario);
+                var oEvaluacionUsuario = EvaluacionUsuarioAssembler.ToEntity(EvaluacionUsuario);
 
                 // All columns are overwritten from the DTO, including FechaModificacion, so a
                 // closed evaluation can lose its stamp this way.
-                db.Entry(rEvaluacionUsuario).State = System.Data.Entity.EntityState.Modified;
+                db.Entry(oEvaluacionUsuario).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
 
                 exito = true;
@@ -132,9 +132,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
 
             try {
                 // An unknown id makes Remove throw, which is caught and reported as false.
-                var rEvaluacionUsuario = db.EvaluacionUsuario.Find(id);
+                var oEvaluacionUsuario = db.EvaluacionUsuario.Find(id);
 
-                db.EvaluacionUsuario.Remove(rEvaluacionUsuario);
+                db.EvaluacionUsuario.Remove(oEvaluacionUsuario);
                 db.SaveChanges();
 
                 exito = true;                

@@ -73,11 +73,11 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             bool exito = false;
 
             try {
-                var rExperiencias = ExperienciasAssembler.ToEntity(Experiencias);
+                var oExperiencias = ExperienciasAssembler.ToEntity(Experiencias);
 
                 // This is a full-row update from the DTO. It fails on save if the key does not
                 // exist.
-                db.Entry(rExperiencias).State = System.Data.Entity.EntityState.Modified;
+                db.Entry(oExperiencias).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
 
                 exito = true;
@@ -96,9 +96,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
 
             try {
                 // A missing id makes Remove throw, which is returned as false.
-                var rExperiencias = db.Experiencias.Find(id);
+                var oExperiencias = db.Experiencias.Find(id);
 
-                db.Experiencias.Remove(rExperiencias);
+                db.Experiencias.Remove(oExperiencias);
                 db.SaveChanges();
 
                 exito = true;                

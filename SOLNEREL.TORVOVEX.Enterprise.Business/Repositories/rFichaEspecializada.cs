@@ -53,11 +53,11 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             bool exito = false;
 
             try {
-                var rFichaEspecializada = FichaEspecializadaAssembler.ToEntity(FichaEspecializada);
+                var oFichaEspecializada = FichaEspecializadaAssembler.ToEntity(FichaEspecializada);
 
                 // Every mapped column is written, including Orden, so an unset DTO value changes
                 // the list position.
-                db.Entry(rFichaEspecializada).State = System.Data.Entity.EntityState.Modified;
+                db.Entry(oFichaEspecializada).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
 
                 exito = true;
@@ -76,9 +76,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
 
             try {
                 // Remove throws on a null result, and that becomes a false return.
-                var rFichaEspecializada = db.FichaEspecializada.Find(id);
+                var oFichaEspecializada = db.FichaEspecializada.Find(id);
 
-                db.FichaEspecializada.Remove(rFichaEspecializada);
+                db.FichaEspecializada.Remove(oFichaEspecializada);
                 db.SaveChanges();
 
                 exito = true;                

@@ -54,10 +54,10 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             bool exito = false;
 
             try {
-                var rInnovacion = InnovacionAssembler.ToEntity(Innovacion);
+                var oInnovacion = InnovacionAssembler.ToEntity(Innovacion);
 
                 // A full overwrite from the DTO, which fails if the key is unknown.
-                db.Entry(rInnovacion).State = System.Data.Entity.EntityState.Modified;
+                db.Entry(oInnovacion).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
 
                 exito = true;
@@ -77,9 +77,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             try {
                 // Deleting may fail on save if Experiencias still reference this row. That shows
                 // up as false.
-                var rInnovacion = db.Innovacion.Find(id);
+                var oInnovacion = db.Innovacion.Find(id);
 
-                db.Innovacion.Remove(rInnovacion);
+                db.Innovacion.Remove(oInnovacion);
                 db.SaveChanges();
 
                 exito = true;                

@@ -52,10 +52,10 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             bool exito = false;
 
             try {
-                var rManualesTecnicos = ManualesTecnicosAssembler.ToEntity(ManualesTecnicos);
+                var oManualesTecnicos = ManualesTecnicosAssembler.ToEntity(ManualesTecnicos);
 
                 // The whole row is replaced from the DTO.
-                db.Entry(rManualesTecnicos).State = System.Data.Entity.EntityState.Modified;
+                db.Entry(oManualesTecnicos).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
 
                 exito = true;
@@ -74,9 +74,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
 
             try {
                 // An unknown id makes Remove throw, which is logged and returned as false.
-                var rManualesTecnicos = db.ManualesTecnicos.Find(id);
+                var oManualesTecnicos = db.ManualesTecnicos.Find(id);
 
-                db.ManualesTecnicos.Remove(rManualesTecnicos);
+                db.ManualesTecnicos.Remove(oManualesTecnicos);
                 db.SaveChanges();
 
                 exito = true;                

@@ -64,11 +64,11 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
             bool exito = false;
 
             try {
-                var rMensajesCorreo = MensajesCorreoAssembler.ToEntity(MensajesCorreo);
+                var oMensajesCorreo = MensajesCorreoAssembler.ToEntity(MensajesCorreo);
 
                 // Marking a message read goes through this full-row update, so the DTO must carry
                 // every other field too.
-                db.Entry(rMensajesCorreo).State = System.Data.Entity.EntityState.Modified;
+                db.Entry(oMensajesCorreo).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
 
                 exito = true;
@@ -87,9 +87,9 @@ namespace SOLNEREL.TORVOVEX.Enterprise.Business.Core.Repositories {
 
             try {
                 // An unknown id becomes a logged false through the exception Remove throws.
-                var rMensajesCorreo = db.MensajesCorreo.Find(id);
+                var oMensajesCorreo = db.MensajesCorreo.Find(id);
 
-                db.MensajesCorreo.Remove(rMensajesCorreo);
+                db.MensajesCorreo.Remove(oMensajesCorreo);
                 db.SaveChanges();
 
                 exito = true;                
