@@ -18,11 +18,11 @@ namespace Tests
         readonly List<Exception> logged = new List<Exception>();
 
         public Product Create(string name) { return new Product { Id = Guid.NewGuid(), Name = name, Price = 12.5m }; }
-        public Product Create(Product demo)
+        public Product Create(Product product)
         {
-            if (demo.Name == "fails") throw new InvalidOperationException("store down");
-            stored.Add(demo);
-            return demo;
+            if (product.Name == "fails") throw new InvalidOperationException("store down");
+            stored.Add(product);
+            return product;
         }
         void ILogger.LogException(Exception ex) { logged.Add(ex); }
 
