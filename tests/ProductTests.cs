@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Job 30: ProductManager with the caller's own repository, factory and logger.</summary>
+    /// <summary>ProductManager with the caller's own repository, factory and logger.</summary>
     public class ProductTests : IProductRepository, IProductFactory, ILogger
     {
         readonly List<Product> stored = new List<Product>();
